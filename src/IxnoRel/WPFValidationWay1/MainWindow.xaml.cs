@@ -14,6 +14,7 @@ namespace IxnoRel.WPFValidationWay1
         /// </summary>
         public MainWindow()
         {
+            InitializeComponent();
         }
     }
 }
